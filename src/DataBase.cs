@@ -82,7 +82,7 @@ namespace chefCalc
         } set {
             // Image → バイナリ
             ImageConverter c = new ImageConverter();
-            photo = (byte[])c.ConvertTo(value, typeof(byte[])); 
+            photo = value == null ? null : (byte[])c.ConvertTo(value, typeof(byte[])); 
         } }
         public string HowTo { get { return howto; } set { howto = value; } }
         public string Refs { get { return refs; } set { refs = value; } }
@@ -541,6 +541,7 @@ namespace chefCalc
             SQLiteConnection cnn;
             SQLiteCommand cmd;
 
+            Directory.CreateDirectory(dbPath);
             cnn = new SQLiteConnection("Data Source=" + dbPath + dbFile);
             cnn.Open();
             cmd = cnn.CreateCommand();
@@ -559,7 +560,7 @@ namespace chefCalc
             cnn = new SQLiteConnection("Data Source=" + dbPath + dbFile);
             cnn.Open();
             cmd = cnn.CreateCommand();
-            cmd.CommandText = "VACUUM " + dbName;
+            cmd.CommandText = "VACUUM";
             cmd.ExecuteNonQuery();
             cmd.Dispose();
             cnn.Close();

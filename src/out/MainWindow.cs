@@ -269,6 +269,7 @@ namespace chefCalc
                 materialDB.create();
             }
             InitializeComponent();
+            toolStripContainer1.TopToolStripPanel.MinimumSize = new Size(0, toolStrip1.Bottom);
             catEdit = new CategoryEdit();
             conv = new Converter();
             convMode = true;
@@ -1159,7 +1160,10 @@ namespace chefCalc
 
         private void toolStripMenuItem5_Click(object sender, EventArgs e)
         {
-            printDialog1.ShowDialog();
+            if (printDialog1.ShowDialog() == DialogResult.OK)
+            {
+                printDocument1.Print();
+            }
         }
 
         private void toolStripMenuItem4_Click(object sender, EventArgs e)
