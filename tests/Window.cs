@@ -83,26 +83,31 @@ namespace chefCalc.Tests
             return item is ToolStripItem ? ((ToolStripItem)item).Text : ((Control)item).Text;
         }
 
+        public object Call(string method, params object[] args)
+        {
+            return typeof(MainWindow).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Main, args);
+        }
+
         public void Click(string item)
         {
             Get<ToolStripItem>(item).PerformClick();
             Application.DoEvents();
         }
 
-        /// <summary>Runs the action, answers each message box it shows, and returns their texts.</summary>
-        public static List<string> Answer(Action action, DialogResult answer = DialogResult.OK)
+        /// <summary>Runs the action, handing each dialog that it opens to answer, which closes it.</summary>
+        public static void Dialogs(Action action, Action<Form> answer)
         {
-            List<string> texts = new List<string>();
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += delegate
             {
-                foreach (Form f in new List<Form>(Application.OpenForms.Cast<Form>()))
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+                    if (f.Modal && f.Visible)
                     {
-                        texts.Add((string)Field(f, "msgbox_text"));
-                        f.DialogResult = answer;
+                        timer.Stop();
+                        answer(f);
+                        timer.Start();
                     }
                 }
             };
@@ -113,9 +118,19 @@ namespace chefCalc.Tests
             }
             finally
             {
-                timer.Stop();
                 timer.Dispose();
             }
+        }
+
+        /// <summary>Runs the action, answers each message box it shows, and returns their texts.</summary>
+        public static List<string> Answer(Action action, DialogResult result = DialogResult.OK)
+        {
+            List<string> texts = new List<string>();
+            Dialogs(action, delegate(Form f)
+            {
+                texts.Add((string)Field(f, "msgbox_text"));
+                f.DialogResult = result;
+            });
             return texts;
         }
 
