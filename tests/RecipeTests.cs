@@ -27,6 +27,7 @@ namespace chefCalc.Tests
                 w.Fill("肉じゃが", "和食", "4人分", "じゃがいもを2個切る。",
                     "水", "400ml", "醤油", "大匙2", "じゃがいも", "2個", "牛肉", "300g");
                 w.Click("toolStripButtonSave");
+                Assert.Equal("/1/1", w.Text("toolStripLabel1"));
             }
             using (Window w = new Window(false))
             {
@@ -36,7 +37,7 @@ namespace chefCalc.Tests
                 Assert.Equal("人分", w.Text("textBox2"));
                 Assert.Equal("じゃがいもを2個切る。", w.Text("howto"));
                 Assert.Equal(new[] { "水=400ml", "醤油=大匙2", "じゃがいも=2個", "牛肉=300g" }, w.Materials());
-                Assert.Equal("1/1", w.Text("toolStripLabel1").TrimStart('/'));
+                Assert.Equal("/1/1", w.Text("toolStripLabel1"));
             }
         }
 

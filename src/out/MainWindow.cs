@@ -690,7 +690,7 @@ namespace chefCalc
                 allRows = mainDB.entryCount();
                 localRows = mainEntryArray.Count;
                 current = mainEntryArray.Count - 1;
-                toolStripLabel1.Text = localRows.ToString() + "/" + allRows.ToString();
+                toolStripLabel1.Text = "/" + localRows.ToString() + "/" + allRows.ToString();
             }
             row = 1;
 
@@ -849,7 +849,7 @@ namespace chefCalc
 
         private void 編集ToolStripMenuItem_Opening(object sender, EventArgs e)
         {
-            IDataObject data = Clipboard.GetDataObject();
+            IDataObject data = Clipboard.GetDataObject() ?? new DataObject();
             Control focused = FindFocus(this);
             if (focused == null)
             {
@@ -1002,7 +1002,7 @@ namespace chefCalc
                 PictureBox p = focused as PictureBox;
                 if (p.Image != null)
                 {
-                    data.SetData(p.Image);
+                    Clipboard.SetImage(p.Image);
                 }
             }
             else if (focused is TextBox || focused is RichTextBox)
@@ -1044,7 +1044,7 @@ namespace chefCalc
                 PictureBox p = focused as PictureBox;
                 if (p.Image != null)
                 {
-                    data.SetData(p.Image);
+                    Clipboard.SetImage(p.Image);
                     p.Image = null;
                     p.BackgroundImage = Properties.Resources.no_photo;
                 }
@@ -1103,7 +1103,7 @@ namespace chefCalc
         private void 貼り付けToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            IDataObject data = Clipboard.GetDataObject();
+            IDataObject data = Clipboard.GetDataObject() ?? new DataObject();
             Control focused = FindFocus(this);
             if (focused == null)
             {
@@ -1226,7 +1226,7 @@ namespace chefCalc
             {
                 if (!row.IsNewRow)
                 {
-                    material.Rows.Remove(row);
+                    ((DataRowView)row.DataBoundItem).Row.Delete();
                 }
             }
         }
