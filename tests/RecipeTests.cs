@@ -15,7 +15,7 @@ namespace chefCalc.Tests
                 Assert.Equal("new", w.Text("toolStripTextBox1"));
                 Assert.Equal("", w.Text("title"));
                 Assert.True(w.Get<ToolStripButton>("toolStripButtonSave").Enabled);
-                Assert.True(w.Get<ToolStripButton>("toolStripButtonSave").Visible);
+                Assert.True(w.Get<ToolStripContainer>("toolStripContainer1").ContentPanel.Top >= w.Get<ToolStrip>("toolStrip1").Bottom);
             }
         }
 
