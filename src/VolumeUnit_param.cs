@@ -155,7 +155,7 @@ namespace chefCalc
             this.coefficientCC = (decimal)3785;
             this.coefficientGal = 1;
             this.coefficientPt = (decimal)8;
-            this.coefficientQt = 4001.06m;
+            this.coefficientQt = (decimal)4;
             this.coefficientUscup = (decimal)16;
             this.coefficientLsaji = 252.33m;
             this.coefficientMsaji = (decimal)378.5;
@@ -202,7 +202,7 @@ namespace chefCalc
             this.coefficientCC = (decimal)473.18;
             this.coefficientGal = 0.13m;
             this.coefficientPt = 1;
-            this.coefficientQt = 500.19m;
+            this.coefficientQt = 0.5m;
             this.coefficientUscup = (decimal)2;
             this.coefficientLsaji = 31.55m;
             this.coefficientMsaji = 47.32m;
@@ -244,19 +244,19 @@ namespace chefCalc
         public Quart(decimal val)
             : base(val)
         {
-            this.coefficientLitter = 0.00095m;
-            this.coefficientMiliLitter = 0.95m;
-            this.coefficientCC = 0.95m;
-            this.coefficientGal = 0.00025m;
-            this.coefficientPt = 0.002m;
+            this.coefficientLitter = 0.946m;
+            this.coefficientMiliLitter = 946m;
+            this.coefficientCC = 946m;
+            this.coefficientGal = 0.25m;
+            this.coefficientPt = 2m;
             this.coefficientQt = 1;
-            this.coefficientUscup = 0.004m;
-            this.coefficientLsaji = 0.063m;
-            this.coefficientMsaji = 0.095m;
-            this.coefficientSsaji = 0.19m;
-            this.coefficientTbs = 0.067m;
-            this.coefficientTsp = 0.2m;
-            this.coefficientJcup = 0.0047m;
+            this.coefficientUscup = 4m;
+            this.coefficientLsaji = 63.07m;
+            this.coefficientMsaji = 94.6m;
+            this.coefficientSsaji = 189.2m;
+            this.coefficientTbs = 66.57m;
+            this.coefficientTsp = 199.58m;
+            this.coefficientJcup = 4.73m;
         }
 
         public override string newUnit()
@@ -296,7 +296,7 @@ namespace chefCalc
             this.coefficientCC = (decimal)236.59;
             this.coefficientGal = (decimal)0.063;
             this.coefficientPt = (decimal)0.5;
-            this.coefficientQt = 250.09m;
+            this.coefficientQt = 0.25m;
             this.coefficientUscup = 1;
             this.coefficientLsaji = (decimal)15.77;
             this.coefficientMsaji = (decimal)23.66;
@@ -343,7 +343,7 @@ namespace chefCalc
             this.coefficientCC = (decimal)15;
             this.coefficientGal = (decimal)0.004;
             this.coefficientPt = (decimal)0.032;
-            this.coefficientQt = 15.86m;
+            this.coefficientQt = 0.01586m;
             this.coefficientUscup = 0.063m;
             this.coefficientLsaji = 1;
             this.coefficientMsaji = (decimal)1.5;
@@ -391,7 +391,7 @@ namespace chefCalc
             this.coefficientCC = (decimal)10;
             this.coefficientGal = (decimal)0.0026;
             this.coefficientPt = (decimal)0.021;
-            this.coefficientQt = 10.57m;
+            this.coefficientQt = 0.01057m;
             this.coefficientUscup = (decimal)0.042;
             this.coefficientLsaji = 0.67m;
             this.coefficientMsaji = 1;

@@ -58,6 +58,24 @@ namespace chefCalc.Tests
             Assert.False(Converter.isWeight("人分"));
         }
 
+        // A US quart is 946ml.
+        [Fact]
+        public void QuartsConvertToAndFromTheOtherVolumeUnits()
+        {
+            Assert.Equal(0.2m, new JapaneseCup(1).ToQuart());
+            Assert.Equal(0.5m, new JapaneseTeaspoon(100).ToQuart());
+            Assert.Equal(1.5m, new Tablespoon(100).ToQuart());
+            Assert.Equal(0.5m, new Teaspoon(100).ToQuart());
+            Assert.Equal(4m, new Gallon(1).ToQuart());
+            Assert.Equal(0.5m, new Pint(1).ToQuart());
+            Assert.Equal(1m, new uscup(4).ToQuart());
+            Assert.Equal(1.6m, new LargeSpoon(100).ToQuart());
+            Assert.Equal(1.1m, new MediumSpoon(100).ToQuart());
+            Assert.Equal(946m, new Quart(1).toMiliLitter());
+            Assert.Equal(4m, new Quart(1).toUscup());
+            Assert.Equal(4.7m, new Quart(1).toJcup());
+        }
+
         [Fact]
         public void LengthsFollowTheServingsOnlyWhenTheDialogSaysSo()
         {

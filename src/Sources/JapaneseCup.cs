@@ -14,7 +14,7 @@ namespace chefCalc
             coefficientCC = 200M;
             coefficientGal = 0.053M;
             coefficientPt = 0.42M;
-            coefficientQt = 211.42M;
+            coefficientQt = 0.21142M;
             coefficientUscup = 0.85M;
             coefficientLsaji = 13.33M;
             coefficientMsaji = 20M;

@@ -14,7 +14,7 @@ namespace chefCalc
             coefficientCC = 5M;
             coefficientGal = 0.0013M;
             coefficientPt = 0.011M;
-            coefficientQt = 5.29M;
+            coefficientQt = 0.00529M;
             coefficientUscup = 0.021M;
             coefficientLsaji = 0.33M;
             coefficientMsaji = 0.5M;

@@ -14,7 +14,7 @@ namespace chefCalc
             coefficientCC = 14.21M;
             coefficientGal = 0.0038M;
             coefficientPt = 0.03M;
-            coefficientQt = 15.02M;
+            coefficientQt = 0.01502M;
             coefficientUscup = 0.06M;
             coefficientLsaji = 0.95M;
             coefficientMsaji = 1.42M;

@@ -14,7 +14,7 @@ namespace chefCalc
             coefficientCC = 4.74M;
             coefficientGal = 0.0013M;
             coefficientPt = 0.01M;
-            coefficientQt = 5.01M;
+            coefficientQt = 0.00501M;
             coefficientUscup = 0.02M;
             coefficientLsaji = 0.32M;
             coefficientMsaji = 0.47M;
