@@ -234,7 +234,7 @@ namespace chefCalc
     {
         private int position;
         private string material;
-        private int volume;
+        private decimal volume;
         private string unitPre;
         private string unitPost;
 
@@ -257,7 +257,7 @@ namespace chefCalc
         public int ID { get { return id; } set { id = value; } }
         public int Position { get { return position; } set { position = value; } }
         public string Material { get { return material; } set { material = value; } }
-        public int Volume { get { return volume; } set { volume = value; } }
+        public decimal Volume { get { return volume; } set { volume = value; } }
         public string UnitPre { get { return unitPre; } set { unitPre = value; } }
         public string UnitPost { get { return unitPost; } set { unitPost = value; } }
 
@@ -306,7 +306,7 @@ namespace chefCalc
                 id = reader.GetInt32(0);
                 this.position = reader.GetInt32(1);
                 material = reader.GetString(2);
-                volume = reader.GetInt32(3);
+                volume = reader.GetDecimal(3);
                 unitPre = reader.GetString(4);
                 unitPost = reader.GetString(5);
             }
@@ -345,7 +345,8 @@ namespace chefCalc
             cmd.Parameters.Clear();
 
             // volume
-            cmd.CommandText = string.Format(query, "volume", volume);
+            cmd.CommandText = string.Format(query, "volume", "@value");
+            cmd.Parameters.Add(new SQLiteParameter("@value", volume));
             cmd.Parameters.Add(new SQLiteParameter("@id", id));
             cmd.Parameters.Add(new SQLiteParameter("@position", position));
             cmd.ExecuteNonQuery();
@@ -373,17 +374,17 @@ namespace chefCalc
         }
         public override void del()
         {
-            string query = "delete from material where id=@id;";
+            string query = "delete from material where id=@id";
             SQLiteConnection cnn;
             SQLiteCommand cmd;
 
             cnn = new SQLiteConnection("Data Source=" + DataBase.DatabasePath());
             cnn.Open();
             cmd = cnn.CreateCommand();
-            cmd.CommandText = query;
             cmd.Parameters.Add(new SQLiteParameter("@id", id));
             if (position != -1)
                 query = query + " and position=" + position.ToString();
+            cmd.CommandText = query;
 
             cmd.ExecuteNonQuery();
 
@@ -735,7 +736,7 @@ namespace chefCalc
                     entry.ID = reader.GetInt32(0);
                     entry.Position = reader.GetInt32(1);
                     entry.Material = reader.GetString(2);
-                    entry.Volume = reader.GetInt32(3);
+                    entry.Volume = reader.GetDecimal(3);
                     entry.UnitPre = reader.GetString(4);
                     entry.UnitPost = reader.GetString(5);
                 }catch(Exception){

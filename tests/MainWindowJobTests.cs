@@ -64,6 +64,11 @@ namespace chefCalc.Tests
                 w.Click("toolStripButtonExecute");
                 Assert.Equal("/1/3", w.Text("toolStripLabel1"));
                 Assert.Equal("カレー", w.Text("title"));
+                w.Click("toolStripButtonFind");
+                w.Fill("肉じゃが", "", "", "", null, "");
+                w.Click("toolStripButtonExecute");
+                Assert.Equal("/1/3", w.Text("toolStripLabel1"));
+                Assert.Equal("肉じゃが", w.Text("title"));
             }
         }
 

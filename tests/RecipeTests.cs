@@ -25,7 +25,7 @@ namespace chefCalc.Tests
             using (Window w = new Window())
             {
                 w.Fill("肉じゃが", "和食", "4人分", "じゃがいもを2個切る。",
-                    "水", "400ml", "醤油", "大匙2", "じゃがいも", "2個", "牛肉", "300g");
+                    "水", "400ml", "醤油", "大匙2", "じゃがいも", "2個", "牛肉", "300g", "砂糖", "1.5カップ");
                 w.Click("toolStripButtonSave");
                 Assert.Equal("/1/1", w.Text("toolStripLabel1"));
             }
@@ -36,7 +36,7 @@ namespace chefCalc.Tests
                 Assert.Equal(4, w.Get<NumericUpDown>("numericUpDown1").Value);
                 Assert.Equal("人分", w.Text("textBox2"));
                 Assert.Equal("じゃがいもを2個切る。", w.Text("howto"));
-                Assert.Equal(new[] { "水=400ml", "醤油=大匙2", "じゃがいも=2個", "牛肉=300g" }, w.Materials());
+                Assert.Equal(new[] { "水=400ml", "醤油=大匙2", "じゃがいも=2個", "牛肉=300g", "砂糖=1.5カップ" }, w.Materials());
                 Assert.Equal("/1/1", w.Text("toolStripLabel1"));
             }
         }
@@ -79,7 +79,12 @@ namespace chefCalc.Tests
         {
             using (Window w = new Window())
             {
-                w.Add("一", "1人分", "米", "1個");
+                w.Add("一", "1人分", "米", "1個", "塩", "1g");
+                materialEntry salt = new materialEntry();
+                salt.ID = (int)new mainData().search()[0];
+                salt.Position = 2;
+                salt.del();
+                Assert.Equal("米", ((materialEntry)Assert.Single(new materialData().search())).Material);
                 w.Add("二", "1人分", "麦", "2個");
                 w.Click("toolStripButtonTrash");
                 Assert.Equal("一", w.Text("title"));

@@ -634,7 +634,7 @@ namespace chefCalc
             int allRows;
             int localRows;
             int row;
-            Regex rex = new Regex("([^0-9]*)([0-9]+)([^0-9]*)");
+            Regex rex = new Regex(@"([^0-9]*)([0-9]+(?:\.[0-9]+)?)([^0-9]*)");
             if (title.Text == "")
             {
                 MessageBox.Show("タイトルは省略できません。", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -713,7 +713,7 @@ namespace chefCalc
                         try
                         {
                             
-                            matme.Volume = int.Parse(matches[0].Groups[2].Value);
+                            matme.Volume = decimal.Parse(matches[0].Groups[2].Value);
                             matme.UnitPre = matches[0].Groups[1].Value;
                             matme.UnitPost = matches[0].Groups[3].Value;
                         }
@@ -1681,7 +1681,7 @@ namespace chefCalc
             }
             dt = (DataTable)material.DataSource;
 
-            if (dt.Rows.Count != 0 || material.IsCurrentCellDirty)
+            if (dt.Select("MATERIAL IS NOT NULL").Length != 0 || material.IsCurrentCellDirty)
             {
                 cnt=0;
                 sql = sql +  " intersect select id from " + materialDB.DatabaseName() + " where ";
