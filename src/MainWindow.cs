@@ -70,7 +70,7 @@ namespace chefCalc
                 else
                 {
                     temp += line[i];
-                    if (e.Graphics.MeasureString(temp, f).Width > (float)width)
+                    if (e.Graphics.MeasureString(temp, f).Width > width)
                     {
                         n++;
                         temp = "";
@@ -97,7 +97,7 @@ namespace chefCalc
                 else
                 {
                     temp += line[i];
-                    if (e.Graphics.MeasureString(temp, f).Width > (float)width)
+                    if (e.Graphics.MeasureString(temp, f).Width > width)
                     {
                         e.Graphics.DrawString(temp, f, Brushes.Black, x, y);
                         y += (int)f.GetHeight(e.Graphics) +2;
@@ -398,7 +398,7 @@ namespace chefCalc
                         }
                         else
                         {
-                            unit = new Length(mat.UnitPre, mat.UnitPost, (decimal)mat.Volume);
+                            unit = new Length(mat.UnitPre, mat.UnitPost, mat.Volume);
                         }
                         break;
                     case MaterialType.TEMPERATURE:

@@ -17,11 +17,11 @@ namespace chefCalc
             this.coefficientQt = 1.0570824524312896405919661734m;
             this.coefficientUscup = 4.2267213322625639291601504713m;
             this.coefficientLsaji = 66.666666666666666666666666667m;
-            this.coefficientMsaji = (decimal)100m;
-            this.coefficientSsaji = (decimal)200m;
+            this.coefficientMsaji = 100m;
+            this.coefficientSsaji = 200m;
             this.coefficientTbs = 70.372976776917663617171006334m;
             this.coefficientTsp = 210.97046413502109704641350211m;
-            this.coefficientJcup = (decimal)5;
+            this.coefficientJcup = 5m;
         }
         
         public override string newUnit()
@@ -56,7 +56,7 @@ namespace chefCalc
         public mililitter(decimal val)
             : base(val)
         {
-            this.coefficientLitter = (decimal)0.001;
+            this.coefficientLitter = 0.001m;
             this.coefficientMiliLitter = 1;
             this.coefficientCC = 1;
             this.coefficientGal = 0.0002642007926023778071334214m;
@@ -64,11 +64,11 @@ namespace chefCalc
             this.coefficientQt = 0.0010570824524312896405919662m;
             this.coefficientUscup = 0.0042267213322625639291601505m;
             this.coefficientLsaji = 0.0666666666666666666666666667m;
-            this.coefficientMsaji = (decimal)0.1;
-            this.coefficientSsaji = (decimal)0.2;
+            this.coefficientMsaji = 0.1m;
+            this.coefficientSsaji = 0.2m;
             this.coefficientTbs = 0.0703729767769176636171710063m;
             this.coefficientTsp = 0.2109704641350210970464135021m;
-            this.coefficientJcup = (decimal)0.005;
+            this.coefficientJcup = 0.005m;
         }
 
         public override string newUnit()
@@ -103,7 +103,7 @@ namespace chefCalc
         public CubicCentimeter(decimal val)
             : base(val)
         {
-            this.coefficientLitter = (decimal)0.001;
+            this.coefficientLitter = 0.001m;
             this.coefficientMiliLitter = 1;
             this.coefficientCC = 1;
             this.coefficientGal = 0.0002642007926023778071334214m;
@@ -111,11 +111,11 @@ namespace chefCalc
             this.coefficientQt = 0.0010570824524312896405919662m;
             this.coefficientUscup = 0.0042267213322625639291601505m;
             this.coefficientLsaji = 0.0666666666666666666666666667m;
-            this.coefficientMsaji = (decimal)0.1;
-            this.coefficientSsaji = (decimal)0.2;
+            this.coefficientMsaji = 0.1m;
+            this.coefficientSsaji = 0.2m;
             this.coefficientTbs = 0.0703729767769176636171710063m;
             this.coefficientTsp = 0.2109704641350210970464135021m;
-            this.coefficientJcup = (decimal)0.005;
+            this.coefficientJcup = 0.005m;
         }
 
         public override string newUnit()
@@ -150,19 +150,19 @@ namespace chefCalc
         public Gallon(decimal val)
             : base(val)
         {
-            this.coefficientLitter = (decimal)3.785;
-            this.coefficientMiliLitter = (decimal)3785;
-            this.coefficientCC = (decimal)3785;
+            this.coefficientLitter = 3.785m;
+            this.coefficientMiliLitter = 3785m;
+            this.coefficientCC = 3785m;
             this.coefficientGal = 1;
-            this.coefficientPt = (decimal)8;
-            this.coefficientQt = (decimal)4;
-            this.coefficientUscup = (decimal)16;
+            this.coefficientPt = 8m;
+            this.coefficientQt = 4m;
+            this.coefficientUscup = 16m;
             this.coefficientLsaji = 252.33m;
-            this.coefficientMsaji = (decimal)378.5;
-            this.coefficientSsaji = (decimal)757;
-            this.coefficientTbs = (decimal)266.44;
-            this.coefficientTsp = (decimal)799.37;
-            this.coefficientJcup = (decimal)18.93;
+            this.coefficientMsaji = 378.5m;
+            this.coefficientSsaji = 757m;
+            this.coefficientTbs = 266.44m;
+            this.coefficientTsp = 799.37m;
+            this.coefficientJcup = 18.93m;
         }
 
         public override string newUnit()
@@ -197,13 +197,13 @@ namespace chefCalc
         public Pint(decimal val)
             : base(val)
         {
-            this.coefficientLitter = (decimal)0.473;
-            this.coefficientMiliLitter = (decimal)473.18;
-            this.coefficientCC = (decimal)473.18;
+            this.coefficientLitter = 0.473m;
+            this.coefficientMiliLitter = 473.18m;
+            this.coefficientCC = 473.18m;
             this.coefficientGal = 0.13m;
             this.coefficientPt = 1;
             this.coefficientQt = 0.5m;
-            this.coefficientUscup = (decimal)2;
+            this.coefficientUscup = 2m;
             this.coefficientLsaji = 31.55m;
             this.coefficientMsaji = 47.32m;
             this.coefficientSsaji = 94.64m;
@@ -292,18 +292,18 @@ namespace chefCalc
             : base(val)
         {
             this.coefficientLitter = 0.24m;
-            this.coefficientMiliLitter = (decimal)236.59;
-            this.coefficientCC = (decimal)236.59;
-            this.coefficientGal = (decimal)0.063;
-            this.coefficientPt = (decimal)0.5;
+            this.coefficientMiliLitter = 236.59m;
+            this.coefficientCC = 236.59m;
+            this.coefficientGal = 0.063m;
+            this.coefficientPt = 0.5m;
             this.coefficientQt = 0.25m;
             this.coefficientUscup = 1;
-            this.coefficientLsaji = (decimal)15.77;
-            this.coefficientMsaji = (decimal)23.66;
-            this.coefficientSsaji = (decimal)47.32;
-            this.coefficientTbs = (decimal)16.65;
-            this.coefficientTsp = (decimal)49.97;
-            this.coefficientJcup = (decimal)1.18;
+            this.coefficientLsaji = 15.77m;
+            this.coefficientMsaji = 23.66m;
+            this.coefficientSsaji = 47.32m;
+            this.coefficientTbs = 16.65m;
+            this.coefficientTsp = 49.97m;
+            this.coefficientJcup = 1.18m;
         }
 
         public override string newUnit()
@@ -338,19 +338,19 @@ namespace chefCalc
         public LargeSpoon(decimal val)
             : base(val)
         {
-            this.coefficientLitter = (decimal)0.015;
-            this.coefficientMiliLitter = (decimal)15;
-            this.coefficientCC = (decimal)15;
-            this.coefficientGal = (decimal)0.004;
-            this.coefficientPt = (decimal)0.032;
+            this.coefficientLitter = 0.015m;
+            this.coefficientMiliLitter = 15m;
+            this.coefficientCC = 15m;
+            this.coefficientGal = 0.004m;
+            this.coefficientPt = 0.032m;
             this.coefficientQt = 0.01586m;
             this.coefficientUscup = 0.063m;
             this.coefficientLsaji = 1;
-            this.coefficientMsaji = (decimal)1.5;
-            this.coefficientSsaji = (decimal)3;
+            this.coefficientMsaji = 1.5m;
+            this.coefficientSsaji = 3m;
             this.coefficientTbs = 1.056m;
             this.coefficientTsp = 3.17m;
-            this.coefficientJcup = (decimal)0.075;
+            this.coefficientJcup = 0.075m;
         }
 
         public override string newUnit()
@@ -386,19 +386,19 @@ namespace chefCalc
         public MediumSpoon(decimal val)
             : base(val)
         {
-            this.coefficientLitter = (decimal)0.01;
-            this.coefficientMiliLitter = (decimal)10;
-            this.coefficientCC = (decimal)10;
-            this.coefficientGal = (decimal)0.0026;
-            this.coefficientPt = (decimal)0.021;
+            this.coefficientLitter = 0.01m;
+            this.coefficientMiliLitter = 10m;
+            this.coefficientCC = 10m;
+            this.coefficientGal = 0.0026m;
+            this.coefficientPt = 0.021m;
             this.coefficientQt = 0.01057m;
-            this.coefficientUscup = (decimal)0.042;
+            this.coefficientUscup = 0.042m;
             this.coefficientLsaji = 0.67m;
             this.coefficientMsaji = 1;
-            this.coefficientSsaji = (decimal)2;
+            this.coefficientSsaji = 2m;
             this.coefficientTbs = 0.70m;
             this.coefficientTsp = 2.11m;
-            this.coefficientJcup = (decimal)0.05;
+            this.coefficientJcup = 0.05m;
         }
 
         public override string newUnit()

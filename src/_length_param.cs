@@ -11,7 +11,7 @@ namespace chefCalc
         {
             this.coefficientCM = 1;
             this.coefficientMM = 10;
-            this.coefficientINCH = (decimal)0.3937007874015748031496062992m;
+            this.coefficientINCH = 0.3937007874015748031496062992m;
         }
 
         public override string newUnit()

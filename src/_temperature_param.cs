@@ -12,7 +12,7 @@ namespace chefCalc
         {
             this.coefficientCelsius = 1;
             this.coefficientKelvin = 1;
-            this.coefficientFahren = (decimal)1.8;
+            this.coefficientFahren = 1.8m;
 
             this.offsetCelsius = 0;
             this.offsetKelvin = 273.15m;
@@ -32,7 +32,7 @@ namespace chefCalc
         {
             this.coefficientCelsius = 1;
             this.coefficientKelvin = 1;
-            this.coefficientFahren = (decimal)1.8;
+            this.coefficientFahren = 1.8m;
 
             this.offsetCelsius = 0;
             this.offsetKelvin = 273.15m;
@@ -53,11 +53,11 @@ namespace chefCalc
         {
             this.coefficientCelsius = 1;
             this.coefficientKelvin = 1;
-            this.coefficientFahren = (decimal)1.8;
+            this.coefficientFahren = 1.8m;
 
             this.offsetCelsius = -273.15m;
             this.offsetKelvin = 0;
-            this.offsetFahren = (decimal)-459.67;
+            this.offsetFahren = -459.67m;
         }
 
         public override string newUnit()

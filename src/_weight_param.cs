@@ -11,7 +11,7 @@ namespace chefCalc
             : base(val)
         {
             this.coefficientGram = 1;
-            this.coefficientKilo = (decimal)0.001;
+            this.coefficientKilo = 0.001m;
             this.coefficientOz = 0.035285815102328863796753705m;
             this.coefficientLb = 0.0022046341409643069732577879m;
             this.coefficientBcup = 0.0055555555555555555555555556m;
@@ -46,8 +46,8 @@ namespace chefCalc
         public Ounce(decimal val)
             :base(val)
         {
-            this.coefficientGram = (decimal)28.34;
-            this.coefficientKilo = (decimal)0.02834;
+            this.coefficientGram = 28.34m;
+            this.coefficientKilo = 0.02834m;
             this.coefficientOz = 1;
             this.coefficientLb = 0.0624793315549284596221257082m;
             this.coefficientBcup = 0.1574444444444444444444444444m;
@@ -83,7 +83,7 @@ namespace chefCalc
             : base(val)
         {
             this.coefficientGram = 180m;
-            this.coefficientKilo = (decimal)0.18m;
+            this.coefficientKilo = 0.18m;
             this.coefficientOz = 6.3514467184192954834156669019m;
             this.coefficientLb = 0.3968341453735753551864018166m;
             this.coefficientBcup = 1;
