@@ -178,7 +178,7 @@ namespace chefCalc
             this.toolStripMenuItem4.Name = "toolStripMenuItem4";
             this.toolStripMenuItem4.Size = new System.Drawing.Size(115, 22);
             this.toolStripMenuItem4.Text = "行を追加";
-            this.toolStripMenuItem4.Click += new System.EventHandler(this.toolStripMenuItem4_Click_2);
+            this.toolStripMenuItem4.Click += new System.EventHandler(this.toolStripMenuItem4_Click);
             // 
             // 行を削除ToolStripMenuItem
             // 
@@ -219,14 +219,14 @@ namespace chefCalc
             this.pageSetup.Name = "pageSetup";
             this.pageSetup.Size = new System.Drawing.Size(172, 22);
             this.pageSetup.Text = "ページセットアップ(&U)...";
-            this.pageSetup.Click += new System.EventHandler(this.toolStripMenuItem6_Click);
+            this.pageSetup.Click += new System.EventHandler(this.pageSetup_Click);
             // 
             // pagePreview
             // 
             this.pagePreview.Name = "pagePreview";
             this.pagePreview.Size = new System.Drawing.Size(172, 22);
             this.pagePreview.Text = "印刷プレビュー(&V)";
-            this.pagePreview.Click += new System.EventHandler(this.toolStripMenuItem4_Click);
+            this.pagePreview.Click += new System.EventHandler(this.pagePreview_Click);
             // 
             // print
             // 
@@ -234,7 +234,7 @@ namespace chefCalc
             this.print.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P)));
             this.print.Size = new System.Drawing.Size(172, 22);
             this.print.Text = "印刷(&P)...";
-            this.print.Click += new System.EventHandler(this.toolStripMenuItem5_Click);
+            this.print.Click += new System.EventHandler(this.print_Click);
             // 
             // toolStripSeparator7
             // 
@@ -267,7 +267,7 @@ namespace chefCalc
             this.元に戻すtoolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Z)));
             this.元に戻すtoolStripMenuItem.Size = new System.Drawing.Size(166, 22);
             this.元に戻すtoolStripMenuItem.Text = "元に戻す(&U)";
-            this.元に戻すtoolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem4_Click_1);
+            this.元に戻すtoolStripMenuItem.Click += new System.EventHandler(this.元に戻すtoolStripMenuItem_Click);
             // 
             // toolStripSeparator8
             // 
@@ -661,7 +661,7 @@ namespace chefCalc
             this.toolStripButtonExecute.Name = "toolStripButtonExecute";
             this.toolStripButtonExecute.Size = new System.Drawing.Size(23, 22);
             this.toolStripButtonExecute.Text = "Execute";
-            this.toolStripButtonExecute.Click += new System.EventHandler(this.toolStripButtonFind_Click);
+            this.toolStripButtonExecute.Click += new System.EventHandler(this.toolStripButtonExecute_Click);
             // 
             // toolStripSeparator3
             // 

@@ -970,7 +970,7 @@ namespace chefCalc
             }
         }
 
-        private void toolStripMenuItem4_Click_1(object sender, EventArgs e)
+        private void 元に戻すtoolStripMenuItem_Click(object sender, EventArgs e)
         {
             Control focused = FindFocus(this);
             if (focused == null)
@@ -1158,7 +1158,7 @@ namespace chefCalc
             }
         }
 
-        private void toolStripMenuItem5_Click(object sender, EventArgs e)
+        private void print_Click(object sender, EventArgs e)
         {
             if (printDialog1.ShowDialog() == DialogResult.OK)
             {
@@ -1166,13 +1166,13 @@ namespace chefCalc
             }
         }
 
-        private void toolStripMenuItem4_Click(object sender, EventArgs e)
+        private void pagePreview_Click(object sender, EventArgs e)
         {
             printPreviewDialog1.ShowDialog();
         }
 
 
-        private void toolStripMenuItem6_Click(object sender, EventArgs e)
+        private void pageSetup_Click(object sender, EventArgs e)
         {
             pageSetupDialog1.ShowDialog();
         }
@@ -1230,7 +1230,7 @@ namespace chefCalc
                 }
             }
         }
-        private void toolStripMenuItem4_Click_2(object sender, EventArgs e)
+        private void toolStripMenuItem4_Click(object sender, EventArgs e)
         {
             DataTable dt = (DataTable)material.DataSource;
             DataRow dr = dt.NewRow();
@@ -1638,7 +1638,7 @@ namespace chefCalc
             MainWindow_Shown(sender, e);
         }
 
-        private void toolStripButtonFind_Click(object sender, EventArgs e)
+        private void toolStripButtonExecute_Click(object sender, EventArgs e)
         {
             DataTable dt;
             ArrayList foundCurrent;
