@@ -124,10 +124,10 @@ namespace chefCalc
             Font smallFont = new Font("ＭＳ Ｐゴシック", 12, FontStyle.Regular);
             Pen p = new Pen(Color.Black, 1);
 
-            Rectangle MarginBouds = e.MarginBounds;
+            Rectangle MarginBounds = e.MarginBounds;
 
-            x = MarginBouds.Left;
-            y = MarginBouds.Top;
+            x = MarginBounds.Left;
+            y = MarginBounds.Top;
             Rectangle PageBounds = e.PageBounds;
 
             pageWidth = PageBounds.Width / 2;
@@ -199,7 +199,7 @@ namespace chefCalc
                 materials.Remove(materials[0]);
                 sizeHeight += (i > j ? i : j) * ((int)smallFont.GetHeight(e.Graphics)+ 2);
             }
-            x = MarginBouds.Left;
+            x = MarginBounds.Left;
             if (printingPosition == 0)
             {
                 y += imgHeight>sizeHeight?imgHeight:sizeHeight;
@@ -464,9 +464,9 @@ namespace chefCalc
             {
                 category.BeginUpdate();
                 category.Items.Clear();
-                foreach (categoryEntry me in catArray)
+                foreach (categoryEntry ce in catArray)
                 {
-                    category.Items.Add(me.Name);
+                    category.Items.Add(ce.Name);
                 }
                 category.EndUpdate();
             }
@@ -516,9 +516,9 @@ namespace chefCalc
             {
                 category.BeginUpdate();
                 category.Items.Clear();
-                foreach (categoryEntry me in catArray)
+                foreach (categoryEntry ce in catArray)
                 {
-                    category.Items.Add(me.Name);
+                    category.Items.Add(ce.Name);
                 }
                 category.EndUpdate();
             }
@@ -1367,7 +1367,7 @@ namespace chefCalc
         private void MakeColorSyntaxForAllText(string s, string p, Color c)
         {
             populating = true;
-            int semicolonPos = howto.SelectionStart; // To be used later for positioning cursor
+            int selectionStart = howto.SelectionStart; // To be used later for positioning cursor
             int orilength = howto.SelectionLength;
             Regex regex = new Regex(p);
             foreach (Match m in regex.Matches(s))
@@ -1375,20 +1375,20 @@ namespace chefCalc
                 howto.Select(m.Index, m.Length);
                 howto.SelectionColor = c;
             }
-            if (semicolonPos >= 0)
+            if (selectionStart >= 0)
             {
-                howto.Select(semicolonPos, orilength);
+                howto.Select(selectionStart, orilength);
             }
             populating = false;
         }
         private void MakeColorSyntaxForCurrentLine(string p, Color bc, Color c)
         {
             Regex regex = new Regex(p);
-            int semicolonPos = howto.SelectionStart; // To be used later for positioning cursor
+            int selectionStart = howto.SelectionStart; // To be used later for positioning cursor
             int orilength = howto.SelectionLength;
             int linepos = howto.GetFirstCharIndexOfCurrentLine();
             // find end of line
-            int i = semicolonPos;
+            int i = selectionStart;
             while (i < howto.Text.Length)
             {
                 if (howto.Text[i] == '\n')
@@ -1410,19 +1410,19 @@ namespace chefCalc
 
             }
 
-            if (semicolonPos >= 0)
+            if (selectionStart >= 0)
             {
-                howto.Select(semicolonPos, orilength);
+                howto.Select(selectionStart, orilength);
             }
         }
         private void MakeColorSyntaxForCurrentLine(string p, Color c)
         {
             Regex regex = new Regex(p);
-            int semicolonPos = howto.SelectionStart; // To be used later for positioning cursor
+            int selectionStart = howto.SelectionStart; // To be used later for positioning cursor
             int orilength = howto.SelectionLength;
             int linepos = howto.GetFirstCharIndexOfCurrentLine();
             // find end of line
-            int i = semicolonPos;
+            int i = selectionStart;
             while (i < howto.Text.Length)
             {
                 if (howto.Text[i] == '\n')
@@ -1440,9 +1440,9 @@ namespace chefCalc
 
             }
 
-            if (semicolonPos >= 0)
+            if (selectionStart >= 0)
             {
-                howto.Select(semicolonPos, orilength);
+                howto.Select(selectionStart, orilength);
             }
         }
         private void howto_TextChanged(object sender, EventArgs e)
