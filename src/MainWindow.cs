@@ -431,7 +431,7 @@ namespace chefCalc
             material.DataSource = dt;
             foreach (materialEntry mat in materialArray)
             {
-                material[2, row++].Style.ForeColor = materialColor(mat.UnitPre, mat.UnitPost);
+                material[volume.Index, row++].Style.ForeColor = materialColor(mat.UnitPre, mat.UnitPost);
             }
         }
 
@@ -500,7 +500,7 @@ namespace chefCalc
             amount.ReadOnly = true;
             pictureBox1.Enabled = false;
             material.ReadOnly = false;
-            material.Columns[2].ReadOnly = true;
+            volume.ReadOnly = true;
             howto.ReadOnly = true;
             refs.ReadOnly = false;
             refs.ForeColor = Color.Black;
@@ -738,7 +738,7 @@ namespace chefCalc
             buttonStateView();
             windowStateView();
             editing = false;
-            material.Columns[2].Visible = true;
+            volume.Visible = true;
             material.ContextMenuStrip = null;
             viewEntry(current, -1);
         }
@@ -1468,7 +1468,7 @@ namespace chefCalc
             {
                 return;
             }
-            if (e.ColumnIndex != 2)
+            if (e.ColumnIndex != volume.Index)
             {
                 return;
             }
@@ -1477,7 +1477,7 @@ namespace chefCalc
             {
                 return;
             }
-            material[2, e.RowIndex].Style.ForeColor = materialColor(matches.Groups[1].Value, matches.Groups[3].Value);
+            material[volume.Index, e.RowIndex].Style.ForeColor = materialColor(matches.Groups[1].Value, matches.Groups[3].Value);
         }
 
         private Boolean confirmExit()
@@ -1551,7 +1551,7 @@ namespace chefCalc
             material.ContextMenuStrip = contextMenuStrip1;
             windowStateSearch();
             buttonStateSearch();
-            material.Columns[2].Visible = false;
+            volume.Visible = false;
             toolStripTextBox1.Text = "search";
             viewEntry(-1, -1, false);
         }
@@ -1720,7 +1720,7 @@ namespace chefCalc
                     break;
                 }
             }
-            material.Columns[2].Visible = true;
+            volume.Visible = true;
             MainWindow_Shown(sender, e);
         }
 
