@@ -263,7 +263,6 @@ namespace chefCalc
 
         public override int add()
         {
-            materialData data = new materialData();
             string query = "insert into material (id, position) values (@id, @position);";
             SQLiteConnection cnn;
             SQLiteCommand cmd;
