@@ -66,6 +66,7 @@ namespace chefCalc
                 if(line[i] == '\n')
                 {
                     n++;
+                    temp = "";
                 }
                 else
                 {
@@ -93,6 +94,7 @@ namespace chefCalc
                 {
                     e.Graphics.DrawString(temp, f, Brushes.Black, x, y);
                     y += (int)f.GetHeight(e.Graphics) + 2;
+                    temp = "";
                 }
                 else
                 {
@@ -124,119 +126,129 @@ namespace chefCalc
             Font smallFont = new Font("ＭＳ Ｐゴシック", 12, FontStyle.Regular);
             Pen p = new Pen(Color.Black, 1);
 
-            Rectangle MarginBounds = e.MarginBounds;
-
-            x = MarginBounds.Left;
-            y = MarginBounds.Top;
-            Rectangle PageBounds = e.PageBounds;
-
-            pageWidth = PageBounds.Width / 2;
-
-            text = howto.Text;
-
-            imgHeight = 0;
-            sizeHeight = 0;
-
-            text = text.Replace("\r\n", "\n");
-            text = text.Replace("\r", "\n");
-
-            if (pageNumber == 1)
+            try
             {
-                e.Graphics.DrawString(title.Text, normalFont, Brushes.Black, x, y);
-                y += (int)normalFont.GetHeight(e.Graphics);
-                e.Graphics.DrawLine(p, x, y, e.MarginBounds.Right, y);
-                y += 5;
-                e.Graphics.DrawString("カテゴリ：" + category.Text, smallFont, Brushes.Black, x, y);
-                e.Graphics.DrawString("出来上がり量：" + numericUpDown1.Value.ToString() + " " + textBox2.Text, smallFont, Brushes.Black, 410, y);
-                y += (int)smallFont.GetHeight(e.Graphics);
-                y += 5;
-                if (pictureBox1.Image != null)
+                Rectangle MarginBounds = e.MarginBounds;
+
+                x = MarginBounds.Left;
+                y = MarginBounds.Top;
+                Rectangle PageBounds = e.PageBounds;
+
+                pageWidth = PageBounds.Width / 2;
+
+                text = howto.Text;
+
+                imgHeight = 0;
+                sizeHeight = 0;
+
+                text = text.Replace("\r\n", "\n");
+                text = text.Replace("\r", "\n");
+
+                if (pageNumber == 1)
                 {
-                    float resizeWidth = 0;
-                    float resizeHeight = 0;
-                    resizeWidth = e.MarginBounds.Width * 0.4f;
-                    resizeHeight = e.MarginBounds.Height * 0.4f;
-                    if (resizeWidth / pictureBox1.Image.Width > resizeHeight / pictureBox1.Image.Height)
+                    e.Graphics.DrawString(title.Text, normalFont, Brushes.Black, x, y);
+                    y += (int)normalFont.GetHeight(e.Graphics);
+                    e.Graphics.DrawLine(p, x, y, e.MarginBounds.Right, y);
+                    y += 5;
+                    e.Graphics.DrawString("カテゴリ：" + category.Text, smallFont, Brushes.Black, x, y);
+                    e.Graphics.DrawString("出来上がり量：" + numericUpDown1.Value.ToString() + " " + textBox2.Text, smallFont, Brushes.Black, 410, y);
+                    y += (int)smallFont.GetHeight(e.Graphics);
+                    y += 5;
+                    if (pictureBox1.Image != null)
                     {
-                        s = resizeHeight / pictureBox1.Image.Height;
-                        x += (int)((resizeWidth - pictureBox1.Image.Width * s) / 2);
+                        float resizeWidth = 0;
+                        float resizeHeight = 0;
+                        resizeWidth = e.MarginBounds.Width * 0.4f;
+                        resizeHeight = e.MarginBounds.Height * 0.4f;
+                        if (resizeWidth / pictureBox1.Image.Width > resizeHeight / pictureBox1.Image.Height)
+                        {
+                            s = resizeHeight / pictureBox1.Image.Height;
+                            x += (int)((resizeWidth - pictureBox1.Image.Width * s) / 2);
+                        }
+                        else
+                        {
+                            s = resizeWidth / pictureBox1.Image.Width;
+                        }
+                        e.Graphics.DrawImage(pictureBox1.Image, x, y, pictureBox1.Image.Width * s, pictureBox1.Image.Height * s);
+                        imgHeight = (int)(pictureBox1.Image.Height * s);
+                        imgHeight += 2;
                     }
-                    else
+                    e.Graphics.DrawString("材料", smallFont, Brushes.Black, pageWidth, y);
+                    sizeHeight = (int)smallFont.GetHeight(e.Graphics);
+                    sizeHeight += 2;
+                }
+                pageNumber++;
+                p.Dispose();
+                p = new Pen(Brushes.Gray);
+                x = pageWidth;
+                while (materials.Count > 0)
+                {
+                    if (e.MarginBounds.Bottom < y + sizeHeight + smallFont.Height)
                     {
-                        s = resizeWidth / pictureBox1.Image.Width;
+                        e.HasMorePages = true;
+                        return;
                     }
-                    e.Graphics.DrawImage(pictureBox1.Image, x, y, pictureBox1.Image.Width * s, pictureBox1.Image.Height * s);
-                    imgHeight = (int)(pictureBox1.Image.Height * s);
-                    imgHeight += 2;
+                    if(materials.Count == 0)
+                    {
+                        break;
+                    }
+                    i = lineCount(e, smallFont, xOffset, materials[0].name);
+                    j = lineCount(e, smallFont, e.MarginBounds.Right - xOffset - pageWidth, materials[0].Volume);
+                    if (y + sizeHeight + (i>j?i:j) * ((int)smallFont.GetHeight(e.Graphics)+2) > e.MarginBounds.Bottom)
+                    {
+                        e.HasMorePages = true;
+                        return;
+                    }
+                    outLine(e, smallFont, pageWidth, y + sizeHeight, xOffset, materials[0].name);
+                    outLine(e, smallFont, pageWidth + xOffset, y + sizeHeight, e.MarginBounds.Right - xOffset - pageWidth, materials[0].Volume);
+                    materials.Remove(materials[0]);
+                    sizeHeight += (i > j ? i : j) * ((int)smallFont.GetHeight(e.Graphics)+ 2);
                 }
-                e.Graphics.DrawString("材料", smallFont, Brushes.Black, pageWidth, y);
-                sizeHeight = (int)smallFont.GetHeight(e.Graphics);
-                sizeHeight += 2;
-            }
-            pageNumber++;
-            p = new Pen(Brushes.Gray);
-            x = pageWidth;
-            while (materials.Count > 0)
-            {
-                if (e.MarginBounds.Bottom < y + sizeHeight + smallFont.Height)
+                x = MarginBounds.Left;
+                if (printingPosition == 0)
                 {
-                    e.HasMorePages = true;
-                    return;
+                    y += imgHeight>sizeHeight?imgHeight:sizeHeight;
+                    y += 5;
+                    e.Graphics.DrawString("作り方", smallFont, Brushes.Black, x, y);
                 }
-                if(materials.Count == 0)
-                {
-                    break;
-                }
-                i = lineCount(e, smallFont, xOffset, materials[0].name);
-                j = lineCount(e, smallFont, e.MarginBounds.Right - xOffset - pageWidth, materials[0].Volume);
-                if (y + sizeHeight + (i>j?i:j) * ((int)smallFont.GetHeight(e.Graphics)+2) > e.MarginBounds.Bottom)
-                {
-                    e.HasMorePages = true;
-                    return;
-                }
-                outLine(e, smallFont, pageWidth, y + sizeHeight, xOffset, materials[0].name);
-                outLine(e, smallFont, pageWidth + xOffset, y + sizeHeight, e.MarginBounds.Right - xOffset - pageWidth, materials[0].Volume);
-                materials.Remove(materials[0]);
-                sizeHeight += (i > j ? i : j) * ((int)smallFont.GetHeight(e.Graphics)+ 2);
-            }
-            x = MarginBounds.Left;
-            if (printingPosition == 0)
-            {
-                y += imgHeight>sizeHeight?imgHeight:sizeHeight;
-                y += 5;
-                e.Graphics.DrawString("作り方", smallFont, Brushes.Black, x, y);
-            }
-            while (printingPosition < text.Length)
-            {
-                string temp = "";
-                if (e.MarginBounds.Bottom < y + smallFont.Height)
-                {
-                    e.HasMorePages = true;
-                    return;
-                }
-                y += (int)smallFont.GetHeight(e.Graphics);
-                y += 2;
                 while (printingPosition < text.Length)
                 {
-                    if (text[printingPosition] == '\n')
+                    string temp = "";
+                    if (e.MarginBounds.Bottom < y + smallFont.Height)
                     {
+                        e.HasMorePages = true;
+                        return;
+                    }
+                    y += (int)smallFont.GetHeight(e.Graphics);
+                    y += 2;
+                    while (printingPosition < text.Length)
+                    {
+                        if (text[printingPosition] == '\n')
+                        {
+                            printingPosition++;
+                            break;
+                        }
+                        temp += text[printingPosition];
+                        if (e.Graphics.MeasureString(temp, smallFont).Width > e.MarginBounds.Width)
+                        {
+                            temp = temp.Substring(0, temp.Length - 1);
+                            break;
+                        }
                         printingPosition++;
-                        break;
                     }
-                    temp += text[printingPosition];
-                    if (e.Graphics.MeasureString(temp, smallFont).Width > e.MarginBounds.Width)
-                    {
-                        temp = temp.Substring(0, temp.Length - 1);
-                        break;
-                    }
-                    printingPosition++;
+                    e.Graphics.DrawString(temp, smallFont, Brushes.Black, x, y);
                 }
-                e.Graphics.DrawString(temp, smallFont, Brushes.Black, x, y);
+                y += (int)smallFont.GetHeight(e.Graphics);
+                y += 5;
+                e.Graphics.DrawString("出展：" + refs.Text, smallFont, Brushes.Black, x, y);
+                e.HasMorePages = false;
             }
-            y += (int)smallFont.GetHeight(e.Graphics);
-            y += 5;
-            e.Graphics.DrawString("出展：" + refs.Text, smallFont, Brushes.Black, x, y);
-            e.HasMorePages = false;
+            finally
+            {
+                normalFont.Dispose();
+                smallFont.Dispose();
+                p.Dispose();
+            }
         }
 
 

@@ -46,13 +46,15 @@ namespace chefCalc.Tests
         {
             using (Window w = new Window())
             {
-                w.Fill("肉じゃが", "和食", "4人分", "じゃがいもを切る。", "水", "400ml", "醤油", "大匙2", "牛肉", "300g");
+                w.Fill("肉じゃが", "和食", "4人分", "じゃがいもを切る。", "水", "400ml", "醤油", "大匙2", "牛肉", "300g", "玉ねぎ\n薄切り", "1個");
                 w.Click("toolStripButtonSave");
                 string page = print(w).Single();
-                foreach (string text in new[] { "肉じゃが", "和食", "水", "醤油", "牛肉", "じゃがいもを切る。" })
+                foreach (string text in new[] { "肉じゃが", "和食", "水", "醤油", "牛肉", "玉ねぎ", "薄切り", "じゃがいもを切る。" })
                 {
                     Assert.Contains(text, page);
                 }
+                // the line after a break holds only its own text
+                Assert.DoesNotContain("玉ねぎ薄切り", page);
             }
         }
 
@@ -85,6 +87,16 @@ namespace chefCalc.Tests
                 Assert.True(pages.Count >= 2);
                 Assert.All(pages.Take(pages.Count - 1), n => Assert.True(n > 0));
                 Assert.Equal(names, taken);
+                // two lines that each fit the name column, but not as one, take two lines
+                using (Font font = new Font("ＭＳ Ｐゴシック", 12, FontStyle.Regular))
+                {
+                    string half = "材";
+                    while (g.MeasureString(half + "材", font).Width <= 250)
+                    {
+                        half += "材";
+                    }
+                    Assert.Equal(2, w.Call("lineCount", page, font, 250, half + "\n" + half));
+                }
             }
         }
 
