@@ -164,13 +164,13 @@ namespace chefCalc
             SQLiteCommand cmd;
             SQLiteTransaction transaction;
 
+            if (id == 0)
+                throw new ApplicationException("Invalid ID");
+
             cnn = new SQLiteConnection("Data Source=" + DataBase.DatabasePath());
             cnn.Open();
             cmd = cnn.CreateCommand();
             transaction = cnn.BeginTransaction();
-
-            if (id == 0)
-                throw new ApplicationException("Invalid ID");
 
             // title
             cmd.CommandText = string.Format(query, "title");
@@ -200,14 +200,11 @@ namespace chefCalc
             cmd.ExecuteNonQuery();
 
             // photo
-            if( photo != null && photo.Length > 0 )
-            {
-                cmd.Parameters.Clear();
-                cmd.CommandText = string.Format(query, "photo");
-                cmd.Parameters.Add(new SQLiteParameter("@value", photo));
-                cmd.Parameters.Add(new SQLiteParameter("@id", id));
-                cmd.ExecuteNonQuery();
-            }
+            cmd.Parameters.Clear();
+            cmd.CommandText = string.Format(query, "photo");
+            cmd.Parameters.Add(new SQLiteParameter("@value", photo != null && photo.Length > 0 ? (object)photo : DBNull.Value));
+            cmd.Parameters.Add(new SQLiteParameter("@id", id));
+            cmd.ExecuteNonQuery();
 
             // howto
             cmd.Parameters.Clear();
@@ -327,13 +324,13 @@ namespace chefCalc
             SQLiteCommand cmd;
             SQLiteTransaction transaction;
 
+            if (id == 0)
+                throw new ApplicationException("Invalid ID");
+
             cnn = new SQLiteConnection("Data Source=" + DataBase.DatabasePath());
             cnn.Open();
             cmd = cnn.CreateCommand();
             transaction = cnn.BeginTransaction();
-
-            if (id == 0)
-                throw new ApplicationException("Invalid ID");
 
             // material
             cmd.CommandText = string.Format(query, "material", "@value");
@@ -490,13 +487,13 @@ namespace chefCalc
             SQLiteCommand cmd;
             SQLiteTransaction transaction;
 
+            if (id == 0)
+                throw new ApplicationException("Invalid ID");
+
             cnn = new SQLiteConnection("Data Source=" + DataBase.DatabasePath());
             cnn.Open();
             cmd = cnn.CreateCommand();
             transaction = cnn.BeginTransaction();
-
-            if (id == 0)
-                throw new ApplicationException("Invalid ID");
 
             cmd.CommandText = query;
             cmd.Parameters.Add(new SQLiteParameter("@value", name));

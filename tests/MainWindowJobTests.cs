@@ -179,6 +179,8 @@ namespace chefCalc.Tests
                     edit(again, "切り取りToolStripMenuItem");
                     Assert.Null(box.Image);
                     Assert.NotNull(box.BackgroundImage);
+                    again.Click("toolStripButtonSave");
+                    Assert.Null(box.Image);
                 }
             }
         }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -71,6 +72,20 @@ namespace chefCalc.Tests
                 Assert.Equal(2, w.Get<NumericUpDown>("numericUpDown1").Value);
                 Assert.Equal(new[] { "玉ねぎ=2個", "鶏肉=200g" }, w.Materials());
                 Assert.Equal(1, new mainData().entryCount());
+            }
+        }
+
+        [Fact]
+        public void AnEntryThatWasNeverAddedIsNotUpdatedAndLeavesTheDatabaseFree()
+        {
+            using (Window w = new Window())
+            {
+                Assert.Throws<ApplicationException>(() => new mainEntry().update());
+                Assert.Throws<ApplicationException>(() => new materialEntry().update());
+                Assert.Throws<ApplicationException>(() => new categoryEntry().update());
+                w.Fill("カレー", "洋食", "4人分", "", "玉ねぎ", "2個");
+                w.Click("toolStripButtonSave");
+                Assert.Equal("/1/1", w.Text("toolStripLabel1"));
             }
         }
 
