@@ -374,6 +374,11 @@ namespace chefCalc
                 refs.ForeColor = Color.Blue;
                 refs.Cursor = Cursors.Hand;
             }
+            else
+            {
+                refs.ForeColor = Color.Black;
+                refs.Cursor = Cursors.IBeam;
+            }
             pictureBox1.Image = me.Photo;
             if (me.Photo != null)
             {
@@ -1002,7 +1007,6 @@ namespace chefCalc
 
         private void コピーToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IDataObject data = Clipboard.GetDataObject();
             Control focused = FindFocus(this);
             if (focused == null)
             {
@@ -1030,7 +1034,7 @@ namespace chefCalc
                 ComboBox c = focused as ComboBox;
                 if (c.SelectionLength > 0)
                 {
-                    data.SetData(c.SelectedText);
+                    Clipboard.SetText(c.SelectedText);
                 }
             }
             else if (focused is DataGridView)
@@ -1045,7 +1049,6 @@ namespace chefCalc
 
         private void 切り取りToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            IDataObject data = Clipboard.GetDataObject();
             Control focused = FindFocus(this);
             if (focused == null)
             {
@@ -1074,7 +1077,7 @@ namespace chefCalc
                 ComboBox c = focused as ComboBox;
                 if (c.SelectionLength > 0)
                 {
-                    data.SetData(c.SelectedText);
+                    Clipboard.SetText(c.SelectedText);
                     c.Text = c.Text.Remove(c.SelectionStart, c.SelectionLength);
                 }
             }
@@ -1464,7 +1467,7 @@ namespace chefCalc
                 return;
             }
             Extentions.FlickerFreeRichEditTextBox._Paint = false;
-            MakeColorSyntaxForCurrentLine("(" + NumPattern + ")(" + Properties.Resources.len_unit + ")", BaseString, conv.isConvLen?UnitString:ValueUnitString);
+            MakeColorSyntaxForCurrentLine("(" + NumPattern + ")(" + Properties.Resources.len_unit + ")", BaseString, conv.isConvLen?ValueUnitString:UnitString);
             MakeColorSyntaxForCurrentLine("(" + NumPattern + ")(" + Properties.Resources.mass_unit + ")", ValueUnitString);
             MakeColorSyntaxForCurrentLine("(" + NumPattern + ")(" + Properties.Resources.quantity_unit + ")", ValueString);
             MakeColorSyntaxForCurrentLine("(" + NumPattern + ")(" + Properties.Resources.temp_unit + ")", UnitString);

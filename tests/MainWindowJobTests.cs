@@ -122,6 +122,16 @@ namespace chefCalc.Tests
                 Assert.True(w.Get<ToolStripMenuItem>("元に戻すtoolStripMenuItem").Enabled);
                 edit(w, "元に戻すtoolStripMenuItem");
                 Assert.Equal("と味噌汁", title.Text);
+                ComboBox category = w.Get<ComboBox>("category");
+                category.Focus();
+                category.Text = "和食料理";
+                category.Select(0, 2);
+                edit(w, "コピーToolStripMenuItem");
+                Assert.Equal("和食", Clipboard.GetText());
+                category.Select(2, 2);
+                edit(w, "切り取りToolStripMenuItem");
+                Assert.Equal("和食", category.Text);
+                Assert.Equal("料理", Clipboard.GetText());
             }
         }
 
@@ -182,6 +192,39 @@ namespace chefCalc.Tests
                     again.Click("toolStripButtonSave");
                     Assert.Null(box.Image);
                 }
+            }
+        }
+
+        [Fact]
+        public void ALengthTypedIntoTheMethodHasTheColourItIsShownInOnceSaved()
+        {
+            using (Window w = new Window())
+            {
+                RichTextBox howto = w.Get<RichTextBox>("howto");
+                w.Fill("うどん", "", "1人分", "麺を5mmに切る。");
+                howto.Select(howto.Text.IndexOf('5'), 3);
+                Color typed = howto.SelectionColor;
+                w.Click("toolStripButtonSave");
+                howto.Select(howto.Text.IndexOf('5'), 3);
+                Assert.Equal(howto.SelectionColor, typed);
+            }
+        }
+
+        [Fact]
+        public void OnlyAWebSourceIsShownAsALink()
+        {
+            using (Window w = new Window())
+            {
+                TextBox refs = w.Get<TextBox>("refs");
+                w.Add("そば", "1人分");
+                w.Click("toolStripButtonNew");
+                w.Fill("うどん", "", "1人分", "");
+                refs.Text = "http://example.com/";
+                w.Click("toolStripButtonSave");
+                Assert.Equal(Color.Blue, refs.ForeColor);
+                w.Click("toolStripButtonPrev");
+                Assert.Equal(Color.Black, refs.ForeColor);
+                Assert.Equal(Cursors.IBeam, refs.Cursor);
             }
         }
 
