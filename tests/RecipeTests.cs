@@ -57,6 +57,16 @@ namespace chefCalc.Tests
         }
 
         [Fact]
+        public void AYieldOverAHundredIsSavedAndShown()
+        {
+            using (Window w = new Window())
+            {
+                w.Add("パン", "500g", "強力粉", "300g");
+                Assert.Equal(500, w.Get<NumericUpDown>("numericUpDown1").Value);
+            }
+        }
+
+        [Fact]
         public void EditingSavesTheChangeAndCancelLeavesTheRecipeAsItWas()
         {
             using (Window w = new Window())
